@@ -496,6 +496,7 @@ namespace Mivotro
             this.update_button.SolidStyle = false;
             this.update_button.TabIndex = 101;
             this.update_button.UseVisualStyleBackColor = true;
+            this.update_button.Click += new System.EventHandler(this.ServerManager_SettingsHandler);
             // 
             // update_text
             // 
@@ -552,7 +553,8 @@ namespace Mivotro
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Margin = new Padding(4, 5, 4, 5);
             this.Name = "ServerManager_Settings";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Settings";
             this.Load += new System.EventHandler(this.ServerManagerSettings_Load);
             this.panel1.ResumeLayout(false);

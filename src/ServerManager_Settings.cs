@@ -144,14 +144,13 @@ namespace Mivotro
             CheckBox checkBox = (CheckBox)sender;
             string checkBoxType = checkBox.Name.Substring(0, checkBox.Name.IndexOf("_"));
 
-            if (checkBoxType == "")
+            if (checkBoxType == "update")
                 Mivotro.Properties.Internal.Default.ServerManager_checkupdate = update_button.Checked;
-
-            if (checkBoxType == "hidden")
+            else if (checkBoxType == "hidden")
                 Mivotro.Properties.Internal.Default.ServerManager_HiddenStart = hidden_startopt.Checked;
             else
             {
-                // "srv2_auto" gives "2". Any switch not named hidden_* reaches this branch.
+                // "srv2_auto" gives "2". Any switch not named update_* or hidden_* reaches this branch.
                 string s_id = checkBox.Name.Substring(3).Substring(0, checkBox.Name.Substring(3).IndexOf("_"));
 
                 string objectSwitchName = $"srv{s_id.ToString()}_auto";

@@ -86,20 +86,20 @@ namespace Mivotro
                 // allow watchdog to resume
                 Program.main.unpauseServiceAutoRestart(serviceNumber);
                 animateForm(2);
+                Program.settings.animateForm(1);
             }
             if (buttonName == "cancelButton")
             {
                 // resume watchdog without saving
                 Program.main.unpauseServiceAutoRestart(serviceNumber);
                 animateForm(2);
+                Program.settings.animateForm(1);
             }
             if (buttonName == "clearbutton")
             {
                 // Clear all form fields
                 ClearAllFields();
             }
-            // This runs after every button, including Clear, which leaves this popout open.
-            Program.settings.animateForm(1);
         }
 
         private void ClearAllFields()
@@ -587,6 +587,7 @@ namespace Mivotro
             srvname_input.Name = "srvname_input";
             srvname_input.Size = new Size(312, 23);
             srvname_input.TabIndex = 91;
+            srvname_input.KeyDown += srv_nameInput_KeyDown;
             // 
             // workdir_input
             // 
@@ -894,7 +895,8 @@ namespace Mivotro
             FormBorderStyle = FormBorderStyle.None;
             Icon = (Icon)resources.GetObject("$this.Icon");
             Name = "ServerManager_SettingsPopout";
-            StartPosition = FormStartPosition.CenterScreen;
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.Manual;
             Text = "Settings";
             Load += ServerManagerSettingsPopout_Load;
             panel1.ResumeLayout(false);
