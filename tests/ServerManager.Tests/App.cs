@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -14,14 +15,33 @@ using Xunit;
 namespace ServerManager.Tests
 {
     /// <summary>
-    /// Starts the program through Program.Main, on a thread of its own, in a new temporary folder
-    /// that holds the given config.ini, and works its windows on that thread as a user would.
+    /// Starts the program through Program.Main, on a thread of the tests' own, in a new temporary
+    /// folder that holds the given config.ini, and works its windows on that thread as a user would.
     /// The services the tests start are /bin/sleep with 30xx seconds, ended by Exit; the command
     /// lines that look for them start with ^ so that they don't find each other.
     /// </summary>
     static class App
     {
-        static Thread thread;
+        // Mono's WinForms posts await continuations through a control of the first thread that
+        // made one, so every start runs on this one thread, each after the last has ended.
+        static readonly BlockingCollection<bool> starts = new BlockingCollection<bool>();
+        static readonly AutoResetEvent ended = new AutoResetEvent(false);
+        static bool running;
+
+        static App()
+        {
+            Thread thread = new Thread(() =>
+            {
+                foreach (bool start in starts.GetConsumingEnumerable())
+                {
+                    Program.Main();
+                    ended.Set();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
 
         public static void Start(string config)
         {
@@ -30,26 +50,37 @@ namespace ServerManager.Tests
             File.WriteAllText("config.ini", config);
 
             Program.main = null;
-            thread = new Thread(Program.Main);
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
+            running = true;
+            starts.Add(true);
             Assert.True(WaitFor(() => Program.main?.IsHandleCreated == true, false));
             On(() => 0);
         }
 
-        /// <summary>Ends the program, its services and, unless kept, the saved switches.</summary>
+        /// <summary>
+        /// Ends the program by its Exit button, as a user does, on the main window brought back;
+        /// then its services and, unless kept, the saved switches.
+        /// </summary>
         public static void Exit(bool resetSettings = true)
         {
-            if (thread?.IsAlive == true)
-                Program.main.BeginInvoke(new Action(Application.ExitThread));
-            Assert.True(thread?.Join(10000) ?? true);
-            thread = null;
+            if (running)
+            {
+                Post(() =>
+                {
+                    Program.main.Show();
+                    Find<Button>(Program.main, "exitButton").PerformClick();
+                });
+                Assert.True(Exited());
+            }
             Shell("pkill", "-f \"^(/bin/)?sleep 30\"");
             if (resetSettings)
                 Internal.Default.Reset();
         }
 
-        public static bool Exited() => thread.Join(10000);
+        public static bool Exited()
+        {
+            running = !ended.WaitOne(10000);
+            return !running;
+        }
 
         public static T On<T>(Func<T> f) => (T)Program.main.Invoke(f);
 
@@ -95,10 +126,10 @@ namespace ServerManager.Tests
         public static string Answer(string button)
         {
             Form box = null;
-            Assert.True(WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null));
+            Assert.True(WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible && !f.IsDisposed)) != null));
             string text = On(() => box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box).ToString());
             Post(() => box.Controls.OfType<Button>().First(b => b.Text.Replace("&", "") == button).PerformClick());
-            Assert.True(WaitFor(() => box.IsDisposed || !box.Visible));
+            Assert.True(WaitFor(() => !box.Modal));
             return text;
         }
 

@@ -40,7 +40,7 @@ namespace ServerManager.Tests
 
             Click(Program.settings, "hidden_startopt");
 
-            Assert.True(WaitFor(() => { Internal.Default.Reload(); return Internal.Default.ServerManager_HiddenStart; }, false));
+            Assert.True(WaitFor(() => { Internal.Default.Reload(); return Internal.Default.ServerManager_HiddenStart; }));
             Exit(false);
             Start("");
             Assert.False(On(() => Program.main.Visible));
@@ -54,7 +54,7 @@ namespace ServerManager.Tests
 
             Click(Program.settings, "srv3_auto");
 
-            Assert.True(WaitFor(() => { Internal.Default.Reload(); return Internal.Default.srv3_auto; }, false));
+            Assert.True(WaitFor(() => { Internal.Default.Reload(); return Internal.Default.srv3_auto; }));
             Assert.False(Running(3020));
             Exit(false);
             Start(Slot(3, 3020, "pid_type=auto"));
@@ -69,7 +69,7 @@ namespace ServerManager.Tests
 
             Click(Program.settings, "update_button");
 
-            Assert.True(WaitFor(() => { Internal.Default.Reload(); return Internal.Default.ServerManager_checkupdate; }, false));
+            Assert.True(WaitFor(() => { Internal.Default.Reload(); return Internal.Default.ServerManager_checkupdate; }));
             Assert.False(Internal.Default.ServerManager_HiddenStart);
             Exit(false);
             Start("");
