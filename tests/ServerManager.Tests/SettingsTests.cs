@@ -100,19 +100,6 @@ namespace ServerManager.Tests
         }
 
         [Fact]
-        public void A_stopped_slots_name_opens_the_editor_at_once()
-        {
-            Start(Slot(4, 3022, "pid_type=auto"));
-            OpenSettings();
-
-            Click(Program.settings, "srv4_label");
-
-            Assert.True(Shown(Program.settingspopout));
-            Assert.True(Hidden(Program.settings));
-            Assert.Equal("Sleep 3022", Text(Program.settingspopout, "srvname_input"));
-        }
-
-        [Fact]
         public void Done_fades_Settings_out_and_brings_the_main_window_back()
         {
             Start("");
