@@ -16,6 +16,18 @@ namespace ServerManager.Tests
 
         static void Type(string field, string text) => On(() => Find<TextBox>(Program.settingspopout, field).Text = text);
 
+        /// <summary>Starts slot 0, then opens its editor from Settings, which pauses and stops it.</summary>
+        static void EditRunningSlot()
+        {
+            Start(Config);
+            Post(() => Find<Button>(Program.main, "srv0_start").PerformClick());
+            Assert.True(WaitFor(() => Running(3030), false));
+            OpenSettings();
+            Click(Program.settings, "srv0_label");
+            Answer("Yes");
+            Assert.True(Shown(Program.settingspopout));
+        }
+
         [Fact]
         public void Editor_opens_with_the_slots_settings_or_PID_and_Name_when_none_are_set()
         {
@@ -60,13 +72,7 @@ namespace ServerManager.Tests
         [Fact]
         public void Save_writes_the_slot_reloads_both_windows_resumes_the_watchdog_and_returns_to_Settings()
         {
-            Start(Config);
-            Post(() => Find<Button>(Program.main, "srv0_start").PerformClick());
-            Assert.True(WaitFor(() => Running(3030), false));
-            OpenSettings();
-            Click(Program.settings, "srv0_label");
-            Answer("Yes");
-            Assert.True(Shown(Program.settingspopout));
+            EditRunningSlot();
 
             Type("srvname_input", "Renamed");
             Type("process_params_input", "3031");
@@ -86,13 +92,7 @@ namespace ServerManager.Tests
         [Fact]
         public void Cancel_writes_nothing_resumes_the_watchdog_and_returns_to_Settings()
         {
-            Start(Config);
-            Post(() => Find<Button>(Program.main, "srv0_start").PerformClick());
-            Assert.True(WaitFor(() => Running(3030), false));
-            OpenSettings();
-            Click(Program.settings, "srv0_label");
-            Answer("Yes");
-            Assert.True(Shown(Program.settingspopout));
+            EditRunningSlot();
 
             Type("srvname_input", "Renamed");
             Click(Program.settingspopout, "cancelButton");
