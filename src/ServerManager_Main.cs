@@ -27,6 +27,9 @@ namespace Mivotro
             int nHeightEllipse
         );
 
+        [DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         /// <summary>
         /// Under Mono, libgdiplus hands a private font collection's fonts to Pango as it makes the
         /// collection, and Pango 1.44 or later reads them only then: told that the collection
@@ -84,7 +87,9 @@ namespace Mivotro
 
             banner.Font = new Font(modernFont.Families[0], banner.Font.Size, FontStyle.Regular, GraphicsUnit.Point);
 
-            Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
+            IntPtr roundRegion = CreateRoundRectRgn(0, 0, Width, Height, 20, 20);
+            Region = Region.FromHrgn(roundRegion);
+            DeleteObject(roundRegion);
 
             loadSettings();
 

@@ -24,6 +24,9 @@ namespace Mivotro
             int nHeightEllipse
         );
 
+        [DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         [DllImport("dwmapi.dll", CharSet = CharSet.Unicode, SetLastError = true)]
         private static extern long DwmSetWindowAttribute(IntPtr hwnd, ServerManager_Main.DWMWINDOWATTRIBUTE attribute, ref ServerManager_Main.DWM_WINDOW_CORNER_PREFERENCE pvAttribute, uint cbAttribute);
 
@@ -66,7 +69,9 @@ namespace Mivotro
 
             banner.Font = new Font(Program.main.modernFont.Families[0], banner.Font.Size, FontStyle.Regular, GraphicsUnit.Point);
 
-            Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, Width, Height, 20, 20));
+            IntPtr roundRegion = CreateRoundRectRgn(0, 0, Width, Height, 20, 20);
+            Region = Region.FromHrgn(roundRegion);
+            DeleteObject(roundRegion);
 
             hidden_startopt.Checked = Mivotro.Properties.Internal.Default.ServerManager_HiddenStart;
             update_button.Checked = Mivotro.Properties.Internal.Default.ServerManager_checkupdate;

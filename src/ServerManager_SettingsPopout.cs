@@ -32,6 +32,9 @@ namespace Mivotro
             int nHeightEllipse  // height of ellipse
         );
 
+        [DllImport("Gdi32.dll", EntryPoint = "DeleteObject")]
+        static extern bool DeleteObject(IntPtr hObject);
+
         /// <summary>
         /// The relative path resolves against the current working directory, not the folder of the
         /// executable.
@@ -67,22 +70,28 @@ namespace Mivotro
             banner.Font = new Font(Program.main.modernFont.Families[0], banner.Font.Size, System.Drawing.FontStyle.Bold, GraphicsUnit.Point);
             
             // The region uses 20 px corner ellipses and is built from the current size, so it does
-            // not follow later resizes.
-            this.Region = Region.FromHrgn(CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20));
+            // not follow later resizes. FromHrgn copies the handle, which is then deleted.
+            IntPtr roundRegion = CreateRoundRectRgn(0, 0, this.Width, this.Height, 20, 20);
+            this.Region = Region.FromHrgn(roundRegion);
+            DeleteObject(roundRegion);
         }
         private void ServerManager_SettingsPopOutButtonHandler(object sender, EventArgs e)
         {
             var buttonName = ((Button)sender).Name;
 
             // Set before any action so the deactivate handler in WndProc does not start an
-            // auto-close while a message box from saving holds focus. RefreshSettings clears it
-            // again.
+            // auto-close while a message box from saving holds focus. RefreshSettings, Clear and a
+            // refused save clear it again.
             savePoint = true;
 
             if (buttonName == "saveButton")
             {
-                // Save service configuration
-                SaveServiceConfiguration();
+                // Save service configuration; a refused or failed save keeps the editor open
+                if (!SaveServiceConfiguration())
+                {
+                    savePoint = false;
+                    return;
+                }
                 // allow watchdog to resume
                 Program.main.unpauseServiceAutoRestart(serviceNumber);
                 animateForm(2);
@@ -99,6 +108,7 @@ namespace Mivotro
             {
                 // Clear all form fields
                 ClearAllFields();
+                savePoint = false;
             }
         }
 
@@ -122,7 +132,7 @@ namespace Mivotro
             if (pidtype_opt_auto != null) pidtype_opt_auto.Checked = false;
         }
 
-        private void SaveServiceConfiguration()
+        private bool SaveServiceConfiguration()
         {
             try
             {
@@ -156,13 +166,13 @@ namespace Mivotro
                 if (string.IsNullOrWhiteSpace(serviceName))
                 {
                     MessageBox.Show("Service name cannot be empty!", "Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
+                    return false;
                 }
                 
                 if (string.IsNullOrWhiteSpace(processBin))
                 {
                     MessageBox.Show("Process binary cannot be empty!", "Validation Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                    return;
+                    return false;
                 }
 
                 // Write to config file
@@ -180,10 +190,12 @@ namespace Mivotro
                 // Reload settings
                 Program.main.loadSettings();
                 Program.settings.loadSettings();
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show("Error saving configuration: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
 
@@ -248,7 +260,7 @@ namespace Mivotro
             /* Checks if typed key is Enter, removes any line breaks */
             if (e.KeyCode == Keys.Return)
             {
-                this.Text = this.Text.Replace("\r\n", "");
+                srvname_input.Text = srvname_input.Text.Replace("\r\n", "");
                 // Suppressing the key stops Enter from reaching the text box, so it adds no line
                 // break and plays no beep.
                 e.SuppressKeyPress = true;

@@ -1,7 +1,8 @@
 /*
  * Stand-in for Windows' Gdi32.dll under Mono, which has none: only CreateRoundRectRgn, which the
- * forms hand to Region.FromHrgn. Under Mono that HRGN is a libgdiplus region, so the rounded
- * rectangle is built as one: four corner arcs of the given ellipse, closed into a path.
+ * forms hand to Region.FromHrgn, and DeleteObject, which frees that handle once FromHrgn has
+ * copied it. Under Mono that HRGN is a libgdiplus region, so the rounded rectangle is built as
+ * one: four corner arcs of the given ellipse, closed into a path.
  * The build makes it as libGdi32.so beside the program, where Mono finds it for "Gdi32.dll".
  */
 typedef void GpPath;
@@ -12,6 +13,7 @@ int GdipAddPathArcI(GpPath *path, int x, int y, int width, int height, float sta
 int GdipClosePathFigure(GpPath *path);
 int GdipCreateRegionPath(GpPath *path, GpRegion **region);
 int GdipDeletePath(GpPath *path);
+int GdipDeleteRegion(GpRegion *region);
 
 GpRegion *CreateRoundRectRgn(int left, int top, int right, int bottom, int ellipseWidth, int ellipseHeight)
 {
@@ -27,4 +29,9 @@ GpRegion *CreateRoundRectRgn(int left, int top, int right, int bottom, int ellip
     GdipCreateRegionPath(path, &region);
     GdipDeletePath(path);
     return region;
+}
+
+int DeleteObject(GpRegion *region)
+{
+    return GdipDeleteRegion(region) == 0;
 }

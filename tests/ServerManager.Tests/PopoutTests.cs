@@ -49,24 +49,24 @@ namespace ServerManager.Tests
         }
 
         [Fact]
-        public void Save_refuses_an_empty_name_or_executable_and_writes_nothing()
+        public void Save_refuses_an_empty_name_or_executable_writes_nothing_and_keeps_editing_with_the_slot_paused()
         {
-            Start(Config);
-            OpenEditor(0);
+            EditRunningSlot();
             string before = File.ReadAllText("config.ini");
 
             Type("srvname_input", " ");
             Click(Program.settingspopout, "saveButton");
             Assert.Equal("Service name cannot be empty!", Answer("OK"));
-
-            Assert.Equal(before, File.ReadAllText("config.ini"));
-            Assert.True(Shown(Program.settings));
-            Click(Program.settings, "srv0_label");
-            Assert.True(Shown(Program.settingspopout));
+            Type("srvname_input", "Renamed");
             Type("bin_input", "");
             Click(Program.settingspopout, "saveButton");
             Assert.Equal("Process binary cannot be empty!", Answer("OK"));
+
+            System.Threading.Thread.Sleep(2500);
             Assert.Equal(before, File.ReadAllText("config.ini"));
+            Assert.True(On(() => Program.settingspopout.Visible && !Program.settings.Visible));
+            Assert.Equal("Renamed", Text(Program.settingspopout, "srvname_input"));
+            Assert.False(Running(3030));
         }
 
         [Fact]
