@@ -37,7 +37,7 @@ namespace Mivotro
         /// This is a relative path, so config.ini is resolved against the current working
         /// directory.
         /// </summary>
-        IniFile settingsIni = new IniFile(@$"./config.ini");
+        IniFile settingsIni = new IniFile(@"./config.ini");
 
         public ServerManager_Settings()
         {
@@ -82,8 +82,8 @@ namespace Mivotro
             {
                 string serviceName = settingsIni.Read("name", $"Service_{i}");
 
-                string objectLabelName = $"srv{i.ToString()}_label";
-                string objectSwitchName = $"srv{i.ToString()}_auto";
+                string objectLabelName = $"srv{i}_label";
+                string objectSwitchName = $"srv{i}_auto";
 
                 bool objectSwitch_value = (bool)Mivotro.Properties.Internal.Default[objectSwitchName];
 
@@ -158,7 +158,7 @@ namespace Mivotro
                 // "srv2_auto" gives "2". Any switch not named update_* or hidden_* reaches this branch.
                 string s_id = checkBox.Name.Substring(3).Substring(0, checkBox.Name.Substring(3).IndexOf("_"));
 
-                string objectSwitchName = $"srv{s_id.ToString()}_auto";
+                string objectSwitchName = $"srv{s_id}_auto";
 
                 if (Controls.Find(objectSwitchName, true)[0] != null)
                 {
