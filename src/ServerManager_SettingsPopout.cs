@@ -39,7 +39,7 @@ namespace Mivotro
         /// The relative path resolves against the current working directory, not the folder of the
         /// executable.
         /// </summary>
-        private ServerManager.Class.IniControl.IniFile settingsIni = new ServerManager.Class.IniControl.IniFile(@"./config.ini");
+        private IniFile settingsIni = new IniFile(@"./config.ini");
         
         // Service number for multi-service functionality
         internal string serviceNumber = "";
@@ -329,7 +329,7 @@ namespace Mivotro
         {
             switch (message.Msg)
             {
-                case 0x0047: // WM_POSCHANGED
+                case 0x0047: // WM_WINDOWPOSCHANGED
                     break;
                 case 0x0086: // WM_NCACTIVATE
                     {
